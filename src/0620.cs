@@ -30,10 +30,10 @@ namespace GroupByInLinq
             // Anonymous-type keys compare by value on every property, so students sharing both
             // StudentType and Gender land in one group. Groups are then ordered by type, then
             // gender, using the default string comparer.
-            var group2 = students.GroupBy(x => new { x.StudentType, x.Gender })
+            var groups = students.GroupBy(x => new { x.StudentType, x.Gender })
                 .OrderBy(x => x.Key.StudentType).ThenBy(x => x.Key.Gender)
                 .Select(x => new { x.Key.StudentType, x.Key.Gender, Stud = x.OrderBy(y => y.Name) });
-            foreach (var item in group2)
+            foreach (var item in groups)
             {
                 Console.WriteLine("{0} Students with Gender {1} ", item.StudentType, item.Gender);
                 foreach (var item1 in item.Stud)
